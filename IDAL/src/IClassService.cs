@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Models;
+
+namespace IDAL
+{
+	public interface IClassService
+	{
+		List<StudentClass> GetAllClasses();
+	}
+}

@@ -1,0 +1,8 @@
+namespace Models
+{
+	public class Student
+	{
+		public int StudentId { get; set; }
+		public string StudentName { get; set; }
+	}
+}
