@@ -1,4 +1,4 @@
-#:project 001_BLL
+#:project BLL
 #:project DAL
 #:property AppConfig=App.config
 using BLL;

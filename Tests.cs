@@ -1,5 +1,5 @@
 #:package xunit.v3@4.0.3
-#:project 001_BLL
+#:project BLL
 #:project DAL
 #:property AppConfig=App.config
 using BLL;
